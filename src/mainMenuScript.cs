@@ -18,9 +18,9 @@ public class mainMenuScript : MonoBehaviour {
 				// The result is not checked; hit keeps its last value, and a miss leaves its
 				// transform null.
 				Physics.Raycast (ray, out hit);
-				var rot = transform.localRotation;
+				var rot = transform.localEulerAngles;
 				rot.z=0;
-				transform.localRotation = rot;
+				transform.localEulerAngles = rot;
 				
 				// Touches that hit nothing are skipped.
 				if(hit.transform==null)continue;

@@ -6,12 +6,11 @@ public class MonoBehaviour {
 	public GUITexture guiTexture = new();
 	public static void Destroy(object component) => Console.WriteLine("Destroy " + component);
 }
-public class Transform { public string name; public Quaternion localRotation; }
+public class Transform { public string name; public Vector3 localEulerAngles; }
 public class GUITexture { public Rect pixelInset; }
 public class Camera { public Ray ScreenPointToRay(Vector3 point) => new(point); }
 public record struct Vector2(float x, float y);
 public record struct Vector3(float x, float y, float z);
-public record struct Quaternion(float z);
 public record struct Rect(float x, float y, float width, float height);
 public record struct Ray(Vector3 origin);
 public record struct RaycastHit(Transform transform);
